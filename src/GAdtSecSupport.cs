@@ -2640,6 +2640,7 @@ namespace Telvovio.GdtSupport.Client
          StackFrame sf = new StackFrame(1);
          String methodName = sf.GetMethod().Name;
          String sourceClass = sf.GetMethod().DeclaringType.Name;
+         Trace.WriteLine(sourceClass + "." + methodName + ": " + error);
       }
 
       #endregion PRIVATE

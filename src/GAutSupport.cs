@@ -37,8 +37,7 @@ namespace Telvovio.GdtSupport.Client
                 for (int i = 0; i < fs.Length; i++)
                     clientCertData[i] = (byte) fs.ReadByte();
 
-                cert_pub = new X509Certificate2();
-                cert_pub.Import(clientCertData);
+                cert_pub = new X509Certificate2(clientCertData);
             }
 
             // Only the file name is sent to the service as the subject. The local encrypted copy
@@ -63,7 +62,6 @@ namespace Telvovio.GdtSupport.Client
             wsSoap12.SendTimeout = new TimeSpan(0, 10, 0);
             wsSoap12.BypassProxyOnLocal = false;
             wsSoap12.TransactionFlow = false;
-            wsSoap12.HostNameComparisonMode = HostNameComparisonMode.StrongWildcard;
             wsSoap12.MaxBufferPoolSize = 524288;
             wsSoap12.MaxReceivedMessageSize = 65536;
             wsSoap12.MessageEncoding = WSMessageEncoding.Text;

@@ -7,18 +7,6 @@ namespace Telvovio.GdtSupport.Client.AutSupport {
         public AutSupportClient() {
         }
 
-        public AutSupportClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-
-        public AutSupportClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-
-        public AutSupportClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-
         public AutSupportClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }
