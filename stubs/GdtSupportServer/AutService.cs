@@ -41,7 +41,7 @@ namespace GdtSupportServer
 
             _store.AutomatMessages.Add(new AutomatMessage
             {
-               FileId = file_id, Sender = sender, AddressTo = address_to, Subject = subject, Content = content,
+               FileId = file_id, Parts = file_parts, Sender = sender, AddressTo = address_to, Subject = subject, Content = content,
                Signer = signature.SignerInfos[0].Certificate?.Subject,
             });
             if (_store.AutomatFolder != null)

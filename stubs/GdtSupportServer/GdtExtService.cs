@@ -111,12 +111,13 @@ namespace GdtSupportServer
 
       /// <summary>
       ///   The revisions after revize_adz for the licence (or for every licence) and the database
-      ///   version, of the given CFUs. The real server's rule cannot be known: this is the plainest.
+      ///   version, of the given CFUs (all when none are given). The real server's rule cannot be
+      ///   known: this is the plainest.
       /// </summary>
       private IEnumerable<Revision> Revisions(String licence, Int32 verze_db, Int32? sub_verze_db, String cfuList, Int32? revizeAdz) =>
          _store.Seed.revisions.Where(r => (String.IsNullOrEmpty(r.licence) || Store.Eq(r.licence, licence ?? "")) && r.verze_db == verze_db &&
             (sub_verze_db == null || r.sub_verze_db == sub_verze_db) && (revizeAdz == null || r.revize_adz > revizeAdz) &&
-            (String.IsNullOrEmpty(r.cfu) || (cfuList ?? "").Contains(r.cfu))).OrderBy(r => r.revize_adz);
+            (cfuList == null || String.IsNullOrEmpty(r.cfu) || cfuList.Contains(r.cfu))).OrderBy(r => r.revize_adz);
 
       private static GGdtZakaznikDoporucenaRevize Doporucena(Revision r) => Store.Copy<GGdtZakaznikDoporucenaRevize>(r);
 

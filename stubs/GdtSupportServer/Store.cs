@@ -56,6 +56,7 @@ namespace GdtSupportServer
    public class AutomatMessage
    {
       public String FileId { get; set; }
+      public Int32 Parts { get; set; }
       public String Sender { get; set; }
       public String AddressTo { get; set; }
       public String Subject { get; set; }
