@@ -142,7 +142,7 @@ namespace Telvovio.GdtSupport.Client
         {
             // Writes to the local application data folder under the input file name plus ".enc",
             // overwriting any earlier file of the same name.
-            string file_zasifrovany  = System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData) + "\\" + Path.GetFileName(a_in_file) + ".enc";
+            string file_zasifrovany  = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData), Path.GetFileName(a_in_file) + ".enc");
             byte[] zasifrovano = EncryptMsg(FileToByteArray(a_in_file), cert_to);
             ByteArrayToFile(file_zasifrovany, zasifrovano);
 

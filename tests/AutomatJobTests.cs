@@ -18,7 +18,11 @@ namespace Telvovio.GdtSupport.Tests
          _standIn.Host.Switches.Clear();
       }
 
-      public void Dispose() => File.Delete(_file);
+      public void Dispose()
+      {
+         File.Delete(_file);
+         File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), Path.GetFileName(_file) + ".enc"));
+      }
 
       [Fact]
       public void J14_SendMailToAutomat_FileOfThreePartsArrivesDecryptedAndSigned()
