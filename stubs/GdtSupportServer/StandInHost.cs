@@ -8,7 +8,6 @@ using System.ServiceModel.Channels;
 using System.Text;
 using System.Xml;
 using Microsoft.AspNetCore.Hosting.Server.Features;
-using Microsoft.AspNetCore.Http.Features;
 using SoapCore;
 using SoapCore.Extensibility;
 using Telvovio.GdtSupport.Client.AdtSecServiceReference;
