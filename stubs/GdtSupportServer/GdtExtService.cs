@@ -91,7 +91,7 @@ namespace GdtSupportServer
       }
 
       private Store.GdtRun Run(Int32 run_id) =>
-         _store.Runs.GetValueOrDefault(run_id) ?? throw new StandInFault("Receiver", "Běh " + run_id + " neexistuje.");
+         _store.Runs.GetValueOrDefault(run_id) ?? throw new InvalidOperationException("Běh " + run_id + " neexistuje.");
 
       public void SetGdtRunStat(GDbInfoDto db_info, GGinlgdvDto ginlgdvDto)
       {

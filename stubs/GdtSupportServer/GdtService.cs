@@ -67,7 +67,7 @@ namespace GdtSupportServer
       }
 
       private GGinsgdtDto Gdt(String ixs_gdt) =>
-         _store.Gdts.GetValueOrDefault(ixs_gdt ?? "") ?? throw new StandInFault("Receiver", "GDT " + ixs_gdt + " není registrováno.");
+         _store.Gdts.GetValueOrDefault(ixs_gdt ?? "") ?? throw new InvalidOperationException("GDT " + ixs_gdt + " není registrováno.");
 
       private static String FileKey(String ixs_gdt, String soubor) => ixs_gdt + "|" + soubor;
 

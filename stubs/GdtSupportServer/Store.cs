@@ -8,7 +8,8 @@ using Telvovio.GdtSupport.Client.GdtSupportServiceReference;
 namespace GdtSupportServer
 {
    /// <summary>
-   ///   A fault that the stand-in sends with its own code, e.g. "-40" (see Soap.cs).
+   ///   A fault that the stand-in sends with its own code, e.g. "-40" (see Soap.cs). Any other
+   ///   exception goes out as the SOAP version's server fault (Receiver, or Server on SOAP 1.1).
    /// </summary>
    public class StandInFault : Exception
    {
@@ -216,14 +217,14 @@ namespace GdtSupportServer
       {
          if (!uploads.TryGetValue(file_id ?? "", out var parts))
          {
-            throw new StandInFault("Receiver", "Soubor " + file_id + " nemá žádnou část.");
+            throw new InvalidOperationException("Soubor " + file_id + " nemá žádnou část.");
          }
          var result = new MemoryStream();
          for (int i = 0; i < count; i++)
          {
             if (!parts.TryGetValue(i, out var part))
             {
-               throw new StandInFault("Receiver", "Soubor " + file_id + " nemá část " + i + ".");
+               throw new InvalidOperationException("Soubor " + file_id + " nemá část " + i + ".");
             }
             result.Write(part, 0, part.Length);
          }
