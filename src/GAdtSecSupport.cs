@@ -114,10 +114,11 @@ namespace Telvovio.GdtSupport.Client
                }
                catch (FaultException exceptionFault)
                {
-                  // The secondary mapping covers disabled/no-password and expired password only. A
-                  // locked status arriving as a plain fault is logged and rethrown unchanged.
+                  // As on the primary, locked, disabled/no-password and expired-password accounts
+                  // become GAdtLoginException; other statuses are logged and rethrown unchanged.
                   GAdtLoginStatusEnum loginStatus = GetLoginStatus(exceptionFault);
-                  if (loginStatus == GAdtLoginStatusEnum.UserDisabledPwdMissing ||
+                  if (loginStatus == GAdtLoginStatusEnum.UserLocked ||
+                        loginStatus == GAdtLoginStatusEnum.UserDisabledPwdMissing ||
                         loginStatus == GAdtLoginStatusEnum.PasswordExpired)
                   {
                      throw new GAdtLoginException(exceptionFault.Message, loginStatus);
