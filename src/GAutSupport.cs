@@ -132,6 +132,7 @@ namespace Telvovio.GdtSupport.Client
             }
             catch (Exception)
             {                
+                ws.Abort();
                 throw;
             }
 
