@@ -167,16 +167,16 @@ namespace Telvovio.GdtSupport.Client
          Boolean retVal = false;
 
          const String errorMessage = "Selhala kontrola verze na centrálnímu distribučnímu portalu";
-         // Despite its name, this flag is true only after a primary call that returned normally.
+         // This flag is true only after a primary call that returned normally.
          // The second attempt is keyed on this flag, not on the returned value, so a false result
          // from the primary is final here.
-         var hadlePrimaryFault = false;
+         var primaryCallSucceeded = false;
          using (var adtClient = GetClient(GdtSupportServerId.primaryWsHttp))
          {
             try
             {
                retVal = adtClient.CheckUpdate(loginDto, userId, out url);
-               hadlePrimaryFault = true;
+               primaryCallSucceeded = true;
             }
             catch (FaultException<GFaultData> exceptionFault)
             {
@@ -189,7 +189,7 @@ namespace Telvovio.GdtSupport.Client
             }
          }
 
-         if (!hadlePrimaryFault)
+         if (!primaryCallSucceeded)
          {
             using (var adtClient = GetClient(GdtSupportServerId.secondaryWsHttp))
             {
@@ -197,7 +197,7 @@ namespace Telvovio.GdtSupport.Client
                {
                   retVal = adtClient.CheckUpdate(loginDto, userId, out url);
                   // Set only for symmetry. Nothing reads the flag after the secondary attempt.
-                  hadlePrimaryFault = true;
+                  primaryCallSucceeded = true;
                }
                catch (FaultException<GFaultData> exceptionFault)
                {
@@ -247,14 +247,14 @@ namespace Telvovio.GdtSupport.Client
          // throws.
          var retVal = "";
 
-         var hadlePrimaryFault = false;
+         var primaryCallSucceeded = false;
          const String errorMessage = "Selhalo načtení seznamu tabulek na centrálním serveru ";
          using (var adtClient = GetClient(GdtSupportServerId.primaryWsHttp))
          {
             try
             {
                retVal = adtClient.ReadGdeDbVersionList(run_token);
-               hadlePrimaryFault = true;
+               primaryCallSucceeded = true;
             }
             catch (FaultException<GFaultData> exceptionFault)
             {
@@ -276,7 +276,7 @@ namespace Telvovio.GdtSupport.Client
             }
          }
 
-         if (!hadlePrimaryFault)
+         if (!primaryCallSucceeded)
          {
             using (var adtClient = GetClient(GdtSupportServerId.secondaryWsHttp))
             {
@@ -339,14 +339,14 @@ namespace Telvovio.GdtSupport.Client
       {
          GWflkixpDto[] retVal = null;
 
-         var hadlePrimaryFault = false;
+         var primaryCallSucceeded = false;
          const String errorMessage = "Selhalo načtení seznamu TAGů na centrálním serveru ";
          using (var adtClient = GetClient(GdtSupportServerId.primaryWsHttp))
          {
             try
             {
                retVal = adtClient.ReadWflkixpDtoList(run_token, tagLike);
-               hadlePrimaryFault = true;
+               primaryCallSucceeded = true;
             }
             catch (FaultException<GFaultData> exceptionFault)
             {
@@ -372,7 +372,7 @@ namespace Telvovio.GdtSupport.Client
             }
          }
 
-         if (!hadlePrimaryFault)
+         if (!primaryCallSucceeded)
          {
             using (var adtClient = GetClient(GdtSupportServerId.secondaryWsHttp))
             {
@@ -435,7 +435,7 @@ namespace Telvovio.GdtSupport.Client
       /// </summary>
       public static void SaveWflkixp(String run_token, GWflkixpDto detail)
       {
-         var hadlePrimaryFault = false;
+         var primaryCallSucceeded = false;
 
          const String errorMessage = "Selhalo uložení detailu TAGu na centrálním serveru ";
          using (var adtClient = GetClient(GdtSupportServerId.primaryWsHttp))
@@ -443,7 +443,7 @@ namespace Telvovio.GdtSupport.Client
             try
             {
                adtClient.SaveWflkixp(run_token, ref detail);
-               hadlePrimaryFault = true;
+               primaryCallSucceeded = true;
             }
             catch (FaultException<GFaultData> exceptionFault)
             {
@@ -469,7 +469,7 @@ namespace Telvovio.GdtSupport.Client
             }
          }
 
-         if (!hadlePrimaryFault)
+         if (!primaryCallSucceeded)
          {
             using (var adtClient = GetClient(GdtSupportServerId.secondaryWsHttp))
             {
@@ -528,14 +528,14 @@ namespace Telvovio.GdtSupport.Client
       {
          var retVal = "";
 
-         var hadlePrimaryFault = false;
+         var primaryCallSucceeded = false;
          const String errorMessage = "Selhalo načtení seznamu tabulek na centrálním serveru ";
          using (var adtClient = GetClient(GdtSupportServerId.primaryWsHttp))
          {
             try
             {
                retVal = adtClient.ReadGdestabList(run_token, submodel, tabulka_like, sloupec_like, sloupec_type_like);
-               hadlePrimaryFault = true;
+               primaryCallSucceeded = true;
             }
             catch (FaultException<GFaultData> exceptionFault)
             {
@@ -561,7 +561,7 @@ namespace Telvovio.GdtSupport.Client
             }
          }
 
-         if (!hadlePrimaryFault)
+         if (!primaryCallSucceeded)
          {
             using (var adtClient = GetClient(GdtSupportServerId.secondaryWsHttp))
             {
@@ -622,14 +622,14 @@ namespace Telvovio.GdtSupport.Client
       {
          var retVal = "";
 
-         var hadlePrimaryFault = false;
+         var primaryCallSucceeded = false;
          const String errorMessage = "Selhalo načtení seznamu tabulek na centrálním serveru ";
          using (var adtClient = GetClient(GdtSupportServerId.primaryWsHttp))
          {
             try
             {
                retVal = adtClient.ReadGdessloList(run_token, submodel, tabulka_like, sloupec_like, sloupec_type_like);
-               hadlePrimaryFault = true;
+               primaryCallSucceeded = true;
             }
             catch (FaultException<GFaultData> exceptionFault)
             {
@@ -654,7 +654,7 @@ namespace Telvovio.GdtSupport.Client
             }
          }
 
-         if (!hadlePrimaryFault)
+         if (!primaryCallSucceeded)
          {
             using (var adtClient = GetClient(GdtSupportServerId.secondaryWsHttp))
             {
@@ -715,14 +715,14 @@ namespace Telvovio.GdtSupport.Client
       {
          GGdestabDto[] retVal = null;
 
-         var hadlePrimaryFault = false;
+         var primaryCallSucceeded = false;
          const String errorMessage = "Selhalo načtení seznamu tabulek na centrálním serveru ";
          using (var adtClient = GetClient(GdtSupportServerId.primaryWsHttp))
          {
             try
             {
                retVal = adtClient.ReadGdestabDtoList(run_token, submodel, tabulka_like, sloupec_like, sloupec_type_like);
-               hadlePrimaryFault = true;
+               primaryCallSucceeded = true;
             }
             catch (FaultException<GFaultData> exceptionFault)
             {
@@ -748,7 +748,7 @@ namespace Telvovio.GdtSupport.Client
             }
          }
 
-         if (!hadlePrimaryFault)
+         if (!primaryCallSucceeded)
          {
             using (var adtClient = GetClient(GdtSupportServerId.secondaryWsHttp))
             {
@@ -809,14 +809,14 @@ namespace Telvovio.GdtSupport.Client
       {
          GGdestabDto[] retVal = null;
 
-         var hadlePrimaryFault = false;
+         var primaryCallSucceeded = false;
          const String errorMessage = "Selhalo načtení seznamu tabulek na centrálním serveru ";
          using (var adtClient = GetClient(GdtSupportServerId.primaryWsHttp))
          {
             try
             {
                retVal = adtClient.ReadGdestabDtoFilterList(run_token, gdestabFilterDto);
-               hadlePrimaryFault = true;
+               primaryCallSucceeded = true;
             }
             catch (FaultException<GFaultData> exceptionFault)
             {
@@ -842,7 +842,7 @@ namespace Telvovio.GdtSupport.Client
             }
          }
 
-         if (!hadlePrimaryFault)
+         if (!primaryCallSucceeded)
          {
             using (var adtClient = GetClient(GdtSupportServerId.secondaryWsHttp))
             {
@@ -902,14 +902,14 @@ namespace Telvovio.GdtSupport.Client
       {
          GAutsobjDto[] retVal = null;
 
-         var hadlePrimaryFault = false;
+         var primaryCallSucceeded = false;
          const String errorMessage = "Selhalo načtení seznamu DB objektů na centrálním serveru ";
          using (var adtClient = GetClient(GdtSupportServerId.primaryWsHttp))
          {
             try
             {
                retVal = adtClient.ReadAutsobjDtoFilterList(run_token, autsobjFilterDto);
-               hadlePrimaryFault = true;
+               primaryCallSucceeded = true;
             }
             catch (FaultException<GFaultData> exceptionFault)
             {
@@ -935,7 +935,7 @@ namespace Telvovio.GdtSupport.Client
             }
          }
 
-         if (!hadlePrimaryFault)
+         if (!primaryCallSucceeded)
          {
             using (var adtClient = GetClient(GdtSupportServerId.secondaryWsHttp))
             {
@@ -996,14 +996,14 @@ namespace Telvovio.GdtSupport.Client
       {
          GAutsobjExDto retVal = null;
 
-         var hadlePrimaryFault = false;
+         var primaryCallSucceeded = false;
          const String errorMessage = "Selhalo načtení detailu DB objektu z centrálního serveru ";
          using (var adtClient = GetClient(GdtSupportServerId.primaryWsHttp))
          {
             try
             {
                retVal = adtClient.ReadAutsobjExDto(run_token, nazev, typ_db);
-               hadlePrimaryFault = true;
+               primaryCallSucceeded = true;
             }
             catch (FaultException<GFaultData> exceptionFault)
             {
@@ -1029,7 +1029,7 @@ namespace Telvovio.GdtSupport.Client
             }
          }
 
-         if (!hadlePrimaryFault)
+         if (!primaryCallSucceeded)
          {
             using (var adtClient = GetClient(GdtSupportServerId.secondaryWsHttp))
             {
@@ -1090,14 +1090,14 @@ namespace Telvovio.GdtSupport.Client
       {
          GGdessloDto[] retVal = null;
 
-         var hadlePrimaryFault = false;
+         var primaryCallSucceeded = false;
          const String errorMessage = "Selhalo načtení seznamu sloupců na centrálním serveru ";
          using (var adtClient = GetClient(GdtSupportServerId.primaryWsHttp))
          {
             try
             {
                retVal = adtClient.ReadGdessloDtoList(run_token,   tabulka, verze);
-               hadlePrimaryFault = true;
+               primaryCallSucceeded = true;
             }
             catch (FaultException<GFaultData> exceptionFault)
             {
@@ -1120,7 +1120,7 @@ namespace Telvovio.GdtSupport.Client
             }
          }
 
-         if (!hadlePrimaryFault)
+         if (!primaryCallSucceeded)
          {
             using (var adtClient = GetClient(GdtSupportServerId.secondaryWsHttp))
             {
@@ -1182,14 +1182,14 @@ namespace Telvovio.GdtSupport.Client
       {
          GGdestabDto retVal = null;
 
-         var hadlePrimaryFault = false;
+         var primaryCallSucceeded = false;
          const String errorMessage = "Selhalo načtení detailu tabulky na centrálním serveru ";
          using (var adtClient = GetClient(GdtSupportServerId.primaryWsHttp))
          {
             try
             {
                retVal = adtClient.ReadGdestab(run_token,  tabulka);
-               hadlePrimaryFault = true;
+               primaryCallSucceeded = true;
             }
             catch (FaultException<GFaultData> exceptionFault)
             {
@@ -1211,7 +1211,7 @@ namespace Telvovio.GdtSupport.Client
             }
          }
 
-         if (!hadlePrimaryFault)
+         if (!primaryCallSucceeded)
          {
             using (var adtClient = GetClient(GdtSupportServerId.secondaryWsHttp))
             {
@@ -1270,14 +1270,14 @@ namespace Telvovio.GdtSupport.Client
       {
          GGdestabExtDto retVal = null;
 
-         var hadlePrimaryFault = false;
+         var primaryCallSucceeded = false;
          const String errorMessage = "Selhalo načtení detailu tabulky na centrálním serveru ";
          using (var adtClient = GetClient(GdtSupportServerId.primaryWsHttp))
          {
             try
             {
                retVal = adtClient.ReadGdestabExt(run_token,  tabulka, verze);
-               hadlePrimaryFault = true;
+               primaryCallSucceeded = true;
             }
             catch (FaultException<GFaultData> exceptionFault)
             {
@@ -1299,7 +1299,7 @@ namespace Telvovio.GdtSupport.Client
             }
          }
 
-         if (!hadlePrimaryFault)
+         if (!primaryCallSucceeded)
          {
             using (var adtClient = GetClient(GdtSupportServerId.secondaryWsHttp))
             {
@@ -1360,14 +1360,14 @@ namespace Telvovio.GdtSupport.Client
          GGdessloDto retVal = null;
          v_vysledek_obecny = null;
 
-         var hadlePrimaryFault = false;
+         var primaryCallSucceeded = false;
          const String errorMessage = "Selhalo načtení detailu sloupce tabulky na centrálním serveru ";
          using (var adtClient = GetClient(GdtSupportServerId.primaryWsHttp))
          {
             try
             {
                retVal = adtClient.ReadGdesslo(run_token,  tabulka, sloupec, out v_vysledek_obecny);
-               hadlePrimaryFault = true;
+               primaryCallSucceeded = true;
             }
             catch (FaultException<GFaultData> exceptionFault)
             {
@@ -1389,7 +1389,7 @@ namespace Telvovio.GdtSupport.Client
             }
          }
 
-         if (!hadlePrimaryFault)
+         if (!primaryCallSucceeded)
          {
             using (var adtClient = GetClient(GdtSupportServerId.secondaryWsHttp))
             {
@@ -1449,14 +1449,14 @@ namespace Telvovio.GdtSupport.Client
       {
          GParametrDto retVal = null;
 
-         var hadlePrimaryFault = false;
+         var primaryCallSucceeded = false;
          const String errorMessage = "Selhalo načtení detailu sloupce tabulky na centrálním serveru ";
          using (var adtClient = GetClient(GdtSupportServerId.primaryWsHttp))
          {
             try
             {
                retVal = adtClient.ReadParamData(run_token,  param);
-               hadlePrimaryFault = true;
+               primaryCallSucceeded = true;
             }
             catch (FaultException<GFaultData> exceptionFault)
             {
@@ -1478,7 +1478,7 @@ namespace Telvovio.GdtSupport.Client
             }
          }
 
-         if (!hadlePrimaryFault)
+         if (!primaryCallSucceeded)
          {
             using (var adtClient = GetClient(GdtSupportServerId.secondaryWsHttp))
             {
@@ -1540,14 +1540,14 @@ namespace Telvovio.GdtSupport.Client
          GGdessloDto retVal = null;
          v_vysledek_obecny = null;
 
-         var hadlePrimaryFault = false;
+         var primaryCallSucceeded = false;
          const String errorMessage = "Selhalo načtení detailu sloupce tabulky na centrálním serveru ";
          using (var adtClient = GetClient(GdtSupportServerId.primaryWsHttp))
          {
             try
             {
                retVal = adtClient.ReadGdessloWithVersion(run_token,  tabulka, sloupec, verze, out v_vysledek_obecny);
-               hadlePrimaryFault = true;
+               primaryCallSucceeded = true;
             }
             catch (FaultException exceptionFault)
             {
@@ -1564,7 +1564,7 @@ namespace Telvovio.GdtSupport.Client
             }
          }
 
-         if (!hadlePrimaryFault)
+         if (!primaryCallSucceeded)
          {
             using (var adtClient = GetClient(GdtSupportServerId.secondaryWsHttp))
             {
@@ -1619,7 +1619,7 @@ namespace Telvovio.GdtSupport.Client
       /// </summary>
       public static void SaveGdestab(String run_token, GGdestabDto gdestabDto)
       {
-         var hadlePrimaryFault = false;
+         var primaryCallSucceeded = false;
 
          const String errorMessage = "Selhalo uložení metadat detailu tabulky na centrálním serveru ";
          using (var adtClient = GetClient(GdtSupportServerId.primaryWsHttp))
@@ -1629,7 +1629,7 @@ namespace Telvovio.GdtSupport.Client
                // The refreshed gdestabDto returned by ref stays local. The caller's reference is
                // not updated.
                adtClient.SaveGdestab(run_token, ref gdestabDto);
-               hadlePrimaryFault = true;
+               primaryCallSucceeded = true;
             }
             catch (FaultException exceptionFault)
             {
@@ -1647,7 +1647,7 @@ namespace Telvovio.GdtSupport.Client
             }
          }
 
-         if (!hadlePrimaryFault)
+         if (!primaryCallSucceeded)
          {
             using (var adtClient = GetClient(GdtSupportServerId.secondaryWsHttp))
             {
@@ -1698,7 +1698,7 @@ namespace Telvovio.GdtSupport.Client
       /// </summary>
       public static void SaveGdesslo(String run_token, GGdessloDto gdessloDto, Boolean saveAsTemplate)
       {
-         var hadlePrimaryFault = false;
+         var primaryCallSucceeded = false;
 
          const String errorMessage = "Selhalo uložení metadat detailu sloupce na centrálním serveru ";
          using (var adtClient = GetClient(GdtSupportServerId.primaryWsHttp))
@@ -1706,7 +1706,7 @@ namespace Telvovio.GdtSupport.Client
             try
             {
                adtClient.SaveGdesslo(run_token, ref gdessloDto, saveAsTemplate);
-               hadlePrimaryFault = true;
+               primaryCallSucceeded = true;
             }
             catch (FaultException exceptionFault)
             {
@@ -1723,7 +1723,7 @@ namespace Telvovio.GdtSupport.Client
             }
          }
 
-         if (!hadlePrimaryFault)
+         if (!primaryCallSucceeded)
          {
             using (var adtClient = GetClient(GdtSupportServerId.secondaryWsHttp))
             {
@@ -1782,14 +1782,14 @@ namespace Telvovio.GdtSupport.Client
       {
          GUnlContentDto retVal = null;
 
-         var hadlePrimaryFault = false;
+         var primaryCallSucceeded = false;
          const string errorMessage = "Selhalo ReadTableData na centrálním distribučním portalu";
          using (var adtClient = GetClient(GdtSupportServerId.primaryWsHttp))
          {
             try
             {
                retVal = adtClient.ReadTableData(run_token, tabulka);
-               hadlePrimaryFault = true;
+               primaryCallSucceeded = true;
             }
             catch (FaultException exceptionFault)
             {
@@ -1810,7 +1810,7 @@ namespace Telvovio.GdtSupport.Client
             }
          }
 
-         if (!hadlePrimaryFault)
+         if (!primaryCallSucceeded)
          {
             using (var adtClient = GetClient(GdtSupportServerId.secondaryWsHttp))
             {
@@ -1861,14 +1861,14 @@ namespace Telvovio.GdtSupport.Client
       {
          GdzBalik retVal = null;
 
-         var hadlePrimaryFault = false;
+         var primaryCallSucceeded = false;
          const string errorMessage = "Selhalo ReadTableData na centrálním distribučním portalu";
          using (var adtClient = GetClient(GdtSupportServerId.primaryWsHttp))
          {
             try
             {
                retVal = adtClient.ReadGdzBalikDetail(run_token, gdzBalikFilterDto);
-               hadlePrimaryFault = true;
+               primaryCallSucceeded = true;
             }
             catch (FaultException exceptionFault)
             {
@@ -1889,7 +1889,7 @@ namespace Telvovio.GdtSupport.Client
             }
          }
 
-         if (!hadlePrimaryFault)
+         if (!primaryCallSucceeded)
          {
             using (var adtClient = GetClient(GdtSupportServerId.secondaryWsHttp))
             {
@@ -1940,14 +1940,14 @@ namespace Telvovio.GdtSupport.Client
       {
          GGdeagdzDto[] retVal = null;
 
-         var hadlePrimaryFault = false;
+         var primaryCallSucceeded = false;
          const string errorMessage = "Selhalo ReadTableData na centrálním distribučním portalu";
          using (var adtClient = GetClient(GdtSupportServerId.primaryWsHttp))
          {
             try
             {
                retVal = adtClient.ReadCurrentlyOpenGdz(run_token);
-               hadlePrimaryFault = true;
+               primaryCallSucceeded = true;
             }
             catch (FaultException exceptionFault)
             {
@@ -1968,7 +1968,7 @@ namespace Telvovio.GdtSupport.Client
             }
          }
 
-         if (!hadlePrimaryFault)
+         if (!primaryCallSucceeded)
          {
             using (var adtClient = GetClient(GdtSupportServerId.secondaryWsHttp))
             {
@@ -2018,14 +2018,14 @@ namespace Telvovio.GdtSupport.Client
       {
          GDbProfileDto retVal = null;
 
-         var hadlePrimaryFault = false;
+         var primaryCallSucceeded = false;
          const string errorMessage = "Selhalo ReadDbProfile na centrálním distribučním portálu";
          using (var adtClient = GetClient(GdtSupportServerId.primaryWsHttp))
          {
             try
             {
                retVal = adtClient.ReadDbProfile(run_token, dbProfileName);
-               hadlePrimaryFault = true;
+               primaryCallSucceeded = true;
             }
             catch (FaultException exceptionFault)
             {
@@ -2046,7 +2046,7 @@ namespace Telvovio.GdtSupport.Client
             }
          }
 
-         if (!hadlePrimaryFault)
+         if (!primaryCallSucceeded)
          {
             using (var adtClient = GetClient(GdtSupportServerId.secondaryWsHttp))
             {
@@ -2096,14 +2096,14 @@ namespace Telvovio.GdtSupport.Client
       {
          GDbProfilesDto retVal = null;
 
-         var hadlePrimaryFault = false;
+         var primaryCallSucceeded = false;
          const string errorMessage = "Selhalo ReadDbProfile na centrálním distribučním portálu";
          using (var adtClient = GetClient(GdtSupportServerId.primaryWsHttp))
          {
             try
             {
                retVal = adtClient.ReadDbProfiles(run_token);
-               hadlePrimaryFault = true;
+               primaryCallSucceeded = true;
             }
             catch (FaultException exceptionFault)
             {
@@ -2124,7 +2124,7 @@ namespace Telvovio.GdtSupport.Client
             }
          }
 
-         if (!hadlePrimaryFault)
+         if (!primaryCallSucceeded)
          {
             using (var adtClient = GetClient(GdtSupportServerId.secondaryWsHttp))
             {
@@ -2174,14 +2174,14 @@ namespace Telvovio.GdtSupport.Client
       {
          Udalosti retVal = null;
 
-         var hadlePrimaryFault = false;
+         var primaryCallSucceeded = false;
          const string errorMessage = "Selhalo ReadZudUdalost na centrálním distribučním portálu";
          using (var adtClient = GetClient(GdtSupportServerId.primaryWsHttp))
          {
             try
             {
                retVal = adtClient.ReadZudUdalost(run_token, zudUdalostName);
-               hadlePrimaryFault = true;
+               primaryCallSucceeded = true;
             }
             catch (FaultException exceptionFault)
             {
@@ -2202,7 +2202,7 @@ namespace Telvovio.GdtSupport.Client
             }
          }
 
-         if (!hadlePrimaryFault)
+         if (!primaryCallSucceeded)
          {
             using (var adtClient = GetClient(GdtSupportServerId.secondaryWsHttp))
             {
@@ -2253,7 +2253,7 @@ namespace Telvovio.GdtSupport.Client
       {
          var retVal = "";
 
-         var hadlePrimaryFault = false;
+         var primaryCallSucceeded = false;
          const String errorMessage = "Selhalo test1 na centrálním distribučním portalu";
          using (var adtClient = GetClient(GdtSupportServerId.primaryWsHttp))
          {
@@ -2274,7 +2274,7 @@ namespace Telvovio.GdtSupport.Client
                   }
 
                   // Reached only when AdtTest1 returned normally, since the inner catch rethrows.
-                  hadlePrimaryFault = true;
+                  primaryCallSucceeded = true;
                }
             }
             catch (FaultException<GFaultDataAttribute>)
@@ -2296,7 +2296,7 @@ namespace Telvovio.GdtSupport.Client
             }
          }
 
-         if (!hadlePrimaryFault)
+         if (!primaryCallSucceeded)
          {
             using (var adtClient = GetClient(GdtSupportServerId.secondaryWsHttp))
             {
@@ -2344,14 +2344,14 @@ namespace Telvovio.GdtSupport.Client
       {
          var retVal = "";
 
-         var hadlePrimaryFault = false;
+         var primaryCallSucceeded = false;
          const String errorMessage = "Selhalo test1 na centrálním distribučním portalu";
          using (var adtClient = GetClient(GdtSupportServerId.primaryWsHttp))
          {
             try
             {
                retVal = adtClient.AdtTest2(run_token);
-               hadlePrimaryFault = true;
+               primaryCallSucceeded = true;
             }
             catch (FaultException<GFaultData>)
             {
@@ -2368,7 +2368,7 @@ namespace Telvovio.GdtSupport.Client
             }
          }
 
-         if (!hadlePrimaryFault)
+         if (!primaryCallSucceeded)
          {
             using (var adtClient = GetClient(GdtSupportServerId.secondaryWsHttp))
             {
