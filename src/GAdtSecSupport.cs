@@ -21,8 +21,8 @@ namespace Telvovio.GdtSupport.Client
       /// below pass the enum members to GetClient directly, so editing these constants alone does
       /// not change the endpoints that are called.
       /// </summary>
-      const GdtSupportServerId _primaryServerUrl = GdtSupportServerId.primaryWsHttp;
-      const GdtSupportServerId _secondaryServerUrl = GdtSupportServerId.secondaryWsHttp;
+      const GdtSupportServerId _primaryServerId = GdtSupportServerId.primaryWsHttp;
+      const GdtSupportServerId _secondaryServerId = GdtSupportServerId.secondaryWsHttp;
 
       #region URF_LIB
 
@@ -2486,8 +2486,7 @@ namespace Telvovio.GdtSupport.Client
          }
          else if (server == GdtSupportServerId.testWsHttp)
          {
-            var zakrasa = @"https://test-server.example/GdtSupport.WsInternal/AdtSecSupport.xamlx";
-            var position1Binding = new WSHttpBinding(SecurityMode.Transport)
+            var wsBinding = new WSHttpBinding(SecurityMode.Transport)
             {
                Security =
                {
@@ -2497,28 +2496,28 @@ namespace Telvovio.GdtSupport.Client
                   },
                }
             };
-            var position1EndpointAddress =  new EndpointAddress(zakrasa);
-            position1Binding.CloseTimeout = new TimeSpan(0, 10, 0);
-            position1Binding.OpenTimeout = new TimeSpan(0, 10, 0);
-            position1Binding.ReceiveTimeout = new TimeSpan(0, 10, 0);
-            position1Binding.SendTimeout = new TimeSpan(0, 10, 0);
-            position1Binding.MaxBufferPoolSize = int.MaxValue;
-            position1Binding.MaxReceivedMessageSize = int.MaxValue;
-            return new AdtSecSupportClient(position1Binding, position1EndpointAddress);
+            var wsEndpointAddress =  new EndpointAddress(@"https://test-server.example/GdtSupport.WsInternal/AdtSecSupport.xamlx");
+            wsBinding.CloseTimeout = new TimeSpan(0, 10, 0);
+            wsBinding.OpenTimeout = new TimeSpan(0, 10, 0);
+            wsBinding.ReceiveTimeout = new TimeSpan(0, 10, 0);
+            wsBinding.SendTimeout = new TimeSpan(0, 10, 0);
+            wsBinding.MaxBufferPoolSize = int.MaxValue;
+            wsBinding.MaxReceivedMessageSize = int.MaxValue;
+            return new AdtSecSupportClient(wsBinding, wsEndpointAddress);
          }
          else if (server == GdtSupportServerId.primaryWsHttp ||
             server == GdtSupportServerId.secondaryWsHttp)
          {
             // The switch's default branch cannot run, because the enclosing condition admits only
             // the two cases.
-            var position1Address = "";
+            var wsAddress = "";
             switch (server)
             {
                case GdtSupportServerId.primaryWsHttp:
-                  position1Address = @"https://portal.example/GdtSupport.WsInternal/AdtSecSupport.xamlx";
+                  wsAddress = @"https://portal.example/GdtSupport.WsInternal/AdtSecSupport.xamlx";
                   break;
                case GdtSupportServerId.secondaryWsHttp:
-                  position1Address = @"https://portal2.example/GdtSupport.WsInternal2/AdtSecSupport.xamlx";
+                  wsAddress = @"https://portal2.example/GdtSupport.WsInternal2/AdtSecSupport.xamlx";
                   break;
                default:
                   break;
@@ -2526,7 +2525,7 @@ namespace Telvovio.GdtSupport.Client
 
             // Same WSHttpBinding settings as the test branch. A change to timeouts or quotas has
             // to be made in each branch.
-            var position1Binding = new WSHttpBinding(SecurityMode.Transport)
+            var wsBinding = new WSHttpBinding(SecurityMode.Transport)
             {
                Security =
                {
@@ -2536,14 +2535,14 @@ namespace Telvovio.GdtSupport.Client
                   },
                }
             };
-            var position1EndpointAddress =  new EndpointAddress(position1Address);
-            position1Binding.CloseTimeout = new TimeSpan(0, 10, 0);
-            position1Binding.OpenTimeout = new TimeSpan(0, 10, 0);
-            position1Binding.ReceiveTimeout = new TimeSpan(0, 10, 0);
-            position1Binding.SendTimeout = new TimeSpan(0, 10, 0);
-            position1Binding.MaxBufferPoolSize = int.MaxValue;
-            position1Binding.MaxReceivedMessageSize = int.MaxValue;
-            return new AdtSecSupportClient(position1Binding, position1EndpointAddress);
+            var wsEndpointAddress =  new EndpointAddress(wsAddress);
+            wsBinding.CloseTimeout = new TimeSpan(0, 10, 0);
+            wsBinding.OpenTimeout = new TimeSpan(0, 10, 0);
+            wsBinding.ReceiveTimeout = new TimeSpan(0, 10, 0);
+            wsBinding.SendTimeout = new TimeSpan(0, 10, 0);
+            wsBinding.MaxBufferPoolSize = int.MaxValue;
+            wsBinding.MaxReceivedMessageSize = int.MaxValue;
+            return new AdtSecSupportClient(wsBinding, wsEndpointAddress);
          }
          else
          {
@@ -2600,13 +2599,13 @@ namespace Telvovio.GdtSupport.Client
       /// faults whose code name is empty, give DefaultNull, which callers treat as "not a login
       /// problem" and rethrow.
       /// </summary>
-      private static GAdtLoginStatusEnum GetLoginStatus(FaultException faulException)
+      private static GAdtLoginStatusEnum GetLoginStatus(FaultException faultException)
       {
          GAdtLoginStatusEnum retVal = GAdtLoginStatusEnum.DefaultNull;
 
          // Code.Name is compared as exact strings, so "-20" and "-020" differ. Keep these in step
          // with the codes the service sends.
-         switch (faulException.Code.Name)
+         switch (faultException.Code.Name)
          {
             case "-20":
                retVal = GAdtLoginStatusEnum.PasswordExpired;
