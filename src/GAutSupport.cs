@@ -13,9 +13,9 @@ namespace Telvovio.GdtSupport.Client
 {
     public class GAutSupport
     {
-        const string _l = "YOUR_USER_NAME";
-        const string _p = "YOUR_PASSWORD";
-        const string _d = "YOUR_DOMAIN";
+        const string _userName = "YOUR_USER_NAME";
+        const string _password = "YOUR_PASSWORD";
+        const string _domain = "YOUR_DOMAIN";
      
 
         /// <summary>
@@ -85,7 +85,7 @@ namespace Telvovio.GdtSupport.Client
 
             AutSupportClient ws = new AutSupportClient(wsSoap12, ea_soap);
 
-            NetworkCredential nc = new NetworkCredential(_l, _p, _d);
+            NetworkCredential nc = new NetworkCredential(_userName, _password, _domain);
             ws.ClientCredentials.Windows.ClientCredential = nc;
             // This per-call limit of one minute replaces the ten-minute SendTimeout for each
             // operation on this channel.
@@ -227,9 +227,9 @@ namespace Telvovio.GdtSupport.Client
             ContentInfo content_info = new ContentInfo(msg);
             EnvelopedCms cms = new EnvelopedCms(content_info);
             // Only the holder of this certificate's private key can open the envelope.
-            CmsRecipient CMSBobRecipient = new CmsRecipient(SubjectIdentifierType.IssuerAndSerialNumber, recipientCert);
+            CmsRecipient recipient = new CmsRecipient(SubjectIdentifierType.IssuerAndSerialNumber, recipientCert);
 
-            cms.Encrypt(CMSBobRecipient);
+            cms.Encrypt(recipient);
             byte[] bytEncryptedData = cms.Encode();
 
             return bytEncryptedData;
